@@ -1,4 +1,3 @@
-using NativeStringInterop;
 using Microsoft.VisualC;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
