@@ -16,7 +16,7 @@ namespace NativeStringInterop
             // The handle points 16 bytes past its header, so step back to reach the CStringData
             // block before cloning it.
             CStringData* data = Module1.CloneData(*(int*)source - 16);
-            *(int*)target = (int)((nint)data + 16);
+            *(int*)target = (int)data + 16;
         }
     }
 }
