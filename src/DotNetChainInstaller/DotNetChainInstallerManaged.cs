@@ -1,6 +1,6 @@
 namespace DotNetChainInstaller
 {
-    internal delegate void DotNetInstallerProgressDelegate(int p0);
+    internal delegate void DotNetInstallerProgressDelegate(int progress);
 
     public class DotNetChainInstallerManaged
     {
